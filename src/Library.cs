@@ -56,16 +56,16 @@ namespace Library {
 		}
 		public static string NameFirst(string n_first, string n_middle) {
 			string result = string.Empty;
-			bool is_last = false;
+			bool use_middle = false;
 			if (n_first.Length > 0) { 
 				result += n_first;
 				if (n_first.Length == 1) { 
 					result += "."; 
-					is_last = true;
+					use_middle = true;
 				}
 			}
-			else is_last = true;
-			if (is_last && n_middle.Length > 0) {
+			else use_middle = true;
+			if (use_middle && n_middle.Length > 0) {
 				if (result.Length > 0) { result += " "; }
 				result += n_middle;
 				if (n_middle.Length == 1) { result += "."; }
